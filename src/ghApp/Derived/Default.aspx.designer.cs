@@ -1,0 +1,6 @@
+namespace GitHub.TorleRen {
+    
+    
+    public partial class Default {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GitHub.TorleRen.master {
+    
+    
+    public partial class Site_GalvaLio {
+    }
+}
