@@ -15,5 +15,8 @@ for s in TumblrProxy PastebinProxy TwilioProxy; do check $s.Ping "$(call $s Ping
 check App "$(call SiteArticles App)" '<AppResult>Harbor!<'
 check LoadResource "$(call SiteArticles LoadResource '<resource>About</resource>')" "<LoadResourceResult>TorleRen's site"
 check 'LoadResource of an unknown name' "$(call SiteArticles LoadResource '<resource>None</resource>')" '<LoadResourceResult i:nil="true"'
+check GetPost "$(call PastebinProxy GetPost '<id>abc123</id>')" '<GetPostResult>Hello from a paste<'
+check GetPostFor "$(call TumblrProxy GetPostFor '<tag>harbor</tag>')" \
+    'Body>Ships<.*Post_Date>Jan 2<.*Post_Url>/post/1<.*Title>Harbor</[^>]*></[^>]*></GetPostForResult>'
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]

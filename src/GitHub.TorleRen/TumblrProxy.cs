@@ -18,6 +18,7 @@ namespace GitHub.TorleRen.dataservices
             var client = new RestClient("http://api.tumblr.com/v2/blog/sampleblog.example/");
             var request = new RestRequest("posts", Method.GET);
             request.AddParameter("api_key", "YOUR_TUMBLR_API_KEY");
+            request.AddParameter("tag", tag);
 
             var response = client.Execute(request);
             var content = response.Content;
