@@ -9,8 +9,8 @@ pass=0 fail=0
 check() { if grep -qz "$3" <<< "$2"; then pass=$((pass + 1)); else fail=$((fail + 1)); echo "FAIL $1: $2"; fi; }
 call() { curl -s $url/$1.svc -H 'Content-Type: text/xml' -H "SOAPAction: \"http://tempuri.org/I$1/$2\"" \
     -d "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><$2 xmlns=\"http://tempuri.org/\">$3</$2></s:Body></s:Envelope>"; }
-for i in {1..120}; do curl -sf -o /dev/null $url/Derived/Default.aspx && break; sleep 1; done
-check page "$(curl -s $url/Derived/Default.aspx)" 'form1.*<h1>TorleRen</h1>'
+for i in {1..120}; do curl -sf -o /dev/null $url/Default.aspx && break; sleep 1; done
+check page "$(curl -s $url/Default.aspx)" 'form1.*<h1>TorleRen</h1>'
 for s in TumblrProxy PastebinProxy TwilioProxy; do check $s.Ping "$(call $s Ping)" '<PingResult>Pong'; done
 check App "$(call SiteArticles App)" '<AppResult>Harbor!<'
 check LoadResource "$(call SiteArticles LoadResource '<resource>About</resource>')" "<LoadResourceResult>TorleRen's site"

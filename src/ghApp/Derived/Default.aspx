@@ -1,4 +1,0 @@
-<%@ Page Language="C#" Inherits="GitHub.TorleRen.Default" MasterPageFile="~/Derived/master/Site.GalvaLio.Master" %>
-<asp:Content ContentPlaceHolderID="bodyPlaceHolder" runat="server">
-    <h1>TorleRen</h1>
-</asp:Content>
