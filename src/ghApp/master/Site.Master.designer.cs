@@ -1,6 +1,6 @@
 namespace GitHub.TorleRen.master {
     
     
-    public partial class Site_GalvaLio {
+    public partial class SiteMaster {
     }
 }
