@@ -17,9 +17,8 @@ namespace GitHub.TorleRen.dataservices.pastebin
             request.AddParameter("i", id);
 
             var response = client.Execute(request);
-            var contents = response.Content;
 
-            return contents;
+            return response.Content;
         }
     }
 }

@@ -1,5 +1,4 @@
 using GitHub.TorleRen.datacontracts;
-using System.Resources;
 using GitHub.TorleRen.Properties;
 
 namespace GitHub.TorleRen.dataservices
@@ -13,8 +12,7 @@ namespace GitHub.TorleRen.dataservices
 
         public string LoadResource(string resource)
         {
-            ResourceManager manager = Resources.ResourceManager;
-            return (string) manager.GetObject(resource);
+            return Resources.ResourceManager.GetString(resource);
         }
     }
 }

@@ -21,9 +21,8 @@ namespace GitHub.TorleRen.dataservices
             request.AddParameter("tag", tag);
 
             var response = client.Execute(request);
-            var content = response.Content;
 
-            var jsonObject = JObject.Parse(content);
+            var jsonObject = JObject.Parse(response.Content);
 
             var blogPosts = new List<TumblrBlogPost>();
             TumblrBlogPost blogPost;
